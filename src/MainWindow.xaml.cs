@@ -2,7 +2,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
-using WpfApplication1;
 using Telerik.Windows.Controls.Navigation;
 namespace WpfApplication1
 {

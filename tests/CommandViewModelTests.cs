@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using WpfApplication1;
 using Xunit;
 
 namespace WpfApplication1.Tests
