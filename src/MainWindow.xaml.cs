@@ -86,9 +86,4 @@ namespace WpfApplication1
         }
 
     }
-
-    // App.xaml.cs
-    public partial class App : Application
-    {
-    }
 }
